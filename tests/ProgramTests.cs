@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading.Tasks;
 using Xunit;
 
 // Each test runs a program's own Main with Console redirected, so they all stay in this one class
@@ -40,12 +41,15 @@ public class ProgramTests
             + "222예외가 발생한 곳은 003_part 입니다.\n", Run("003_part", ""));
     }
 
-    [Fact]
-    public void AsksAgainUntilBothAnswersOfOneRoundAreN()
+    [Fact(Timeout = 10000)]
+    public async Task AsksAgainUntilBothAnswersOfOneRoundAreN()
     {
         string round = "당신은 잘생겼습니까?(y/n)\n당신은 똑똑합니까?(y/n)\n";
         Assert.Equal("******* 정신 교정 프로그램 ******\n" + round + round
             + "*** 축하드립니다. 당신은 이제 정상입니다. ***\n", Run("004_part", "y\nn\nn\nn\n"));
+        // Input that ends before such a round stops the program, without the closing line.
+        Assert.Equal("******* 정신 교정 프로그램 ******\n" + round + "당신은 잘생겼습니까?(y/n)\n",
+            await Task.Run(() => Run("004_part", "y\nn\n")));
     }
 
     [Fact]
